@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 
 namespace SalesforceDataSync
@@ -53,7 +54,7 @@ namespace SalesforceDataSync
                 creationDate == other.creationDate &&
                 authorId == other.authorId &&
                 fileSize == other.fileSize &&
-                EqualityComparer<Byte[]>.Default.Equals(buffer, other.buffer);
+                StructuralComparisons.StructuralEqualityComparer.Equals(buffer, other.buffer);
         }
 
         public override int GetHashCode()

@@ -1,0 +1,24 @@
+using System;
+using System.IO;
+using SalesforceDataSync;
+
+namespace SalesforceDataSync.Example
+{
+    public static class Program
+    {
+        private static Attachment Load(String path, String description)
+        {
+            Byte[] buffer = File.ReadAllBytes(path);
+            return new Attachment("att-1", 1, Path.GetFileName(path), Path.GetExtension(path), description, new DateTime(2026, 12, 11), "user-1", buffer.Length, buffer, false, 0);
+        }
+
+        public static void Main(String[] args)
+        {
+            Attachment attachment = Load(args[0], "example");
+            Console.WriteLine("Same file: " + attachment.Equals(Load(args[0], "example")));
+            Console.WriteLine("Other description: " + attachment.Equals(Load(args[0], "other")));
+            Comment comment = new Comment(args[1], "user-1", DateTime.Now, false, attachment.internalAttachId, 1, 0);
+            Console.WriteLine(comment.parentId + " " + comment.creationDate + ": " + comment.body);
+        }
+    }
+}
