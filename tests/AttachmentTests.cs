@@ -1,5 +1,4 @@
 using System;
-using SalesforceDataSync;
 using Xunit;
 
 namespace SalesforceDataSync.Tests
