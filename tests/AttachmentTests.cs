@@ -15,6 +15,7 @@ namespace SalesforceDataSync.Tests
         {
             Attachment first = Make("d", 1, false, 0);
             Assert.True(first.Equals(Make("d", 2, true, 1)));
+            Assert.Equal(first.GetHashCode(), Make("d", 2, true, 1).GetHashCode());
             Assert.False(first.Equals(Make("other", 1, false, 0)));
             Assert.False(first.Equals(null));
             Assert.False(first.Equals("a1"));

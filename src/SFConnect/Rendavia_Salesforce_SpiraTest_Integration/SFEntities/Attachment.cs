@@ -59,7 +59,7 @@ namespace SalesforceDataSync
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return EqualityComparer<String>.Default.GetHashCode(internalAttachId) ^ fileSize ^ StructuralComparisons.StructuralEqualityComparer.GetHashCode(buffer);
         }
 
         public override String ToString()
