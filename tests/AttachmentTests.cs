@@ -14,8 +14,9 @@ namespace SalesforceDataSync.Tests
         public void EqualsComparesTheFileNotTheSyncState()
         {
             Attachment first = Make("d", 1, false, 0);
-            Assert.True(first.Equals(Make("d", 2, true, 1)));
-            Assert.Equal(first.GetHashCode(), Make("d", 2, true, 1).GetHashCode());
+            Attachment sameFile = Make("d", 2, true, 1);
+            Assert.True(first.Equals(sameFile));
+            Assert.Equal(first.GetHashCode(), sameFile.GetHashCode());
             Assert.False(first.Equals(Make("other", 1, false, 0)));
             Assert.False(first.Equals(null));
             Assert.False(first.Equals("a1"));
